@@ -1,0 +1,9 @@
+public enum ActorSize
+{
+    Tiny,
+    VerySmall,
+    Small,
+    Normal,
+    Big,
+    Huge
+}

@@ -1,0 +1,4 @@
+public class Building : BaseWorldObject
+{
+    public WorldTile currentTile;
+}

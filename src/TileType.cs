@@ -1,0 +1,4 @@
+public class TileType
+{
+    public bool flowers;
+}

@@ -1,0 +1,6 @@
+public class WorldTile
+{
+    public MapChunk chunk;
+
+    public TileType Type;
+}
