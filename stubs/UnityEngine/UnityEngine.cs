@@ -56,5 +56,10 @@ namespace UnityEngine
         {
             return gameObject.GetComponent<T>();
         }
+
+        public T[] GetComponents<T>()
+        {
+            return gameObject.components.OfType<T>().ToArray();
+        }
     }
 }
