@@ -2,10 +2,15 @@ public class Building : BaseWorldObject
 {
     public WorldTile currentTile;
 
+    private BaseBuildingComponent[] components;
+
     internal override void create()
     {
         base.create();
-        foreach (BaseBuildingComponent component in GetComponents<BaseBuildingComponent>())
+        // Cached once at creation, as the components cache their Building, so that each frame's
+        // update runs them without a lookup.
+        components = GetComponents<BaseBuildingComponent>();
+        foreach (BaseBuildingComponent component in components)
         {
             component.create();
         }
@@ -14,7 +19,7 @@ public class Building : BaseWorldObject
     public override void update(float pElapsed)
     {
         base.update(pElapsed);
-        foreach (BaseBuildingComponent component in GetComponents<BaseBuildingComponent>())
+        foreach (BaseBuildingComponent component in components)
         {
             component.update(pElapsed);
         }
