@@ -46,9 +46,9 @@ public class Beehive : BaseBuildingComponent
         list_flowers.Clear();
         WorldTile currentTile = building.currentTile;
         checkChunk(currentTile.chunk);
-        foreach (MapChunk neighboursAll in currentTile.chunk.neighboursAll)
+        foreach (MapChunk neighbour in currentTile.chunk.neighboursAll)
         {
-            checkChunk(neighboursAll);
+            checkChunk(neighbour);
         }
     }
 
