@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using UnityEngine;
 
 [Serializable]
-public class ActorStatsLibrary<T> : AssetLibrary<ActorStats>
+public class ActorStatsLibrary : AssetLibrary<ActorStats>
 {
     /// <summary>
     /// Ids of entries that can spawn in ruins. Each must match an id defined in init. The list is

@@ -6,7 +6,7 @@ using System.Collections.Generic;
 /// </summary>
 public class World
 {
-    public ActorStatsLibrary<ActorStats> actors;
+    public ActorStatsLibrary actors;
 
     public WorldTile[,] tiles;
 
@@ -14,7 +14,7 @@ public class World
 
     public World(int pChunksX, int pChunksY, int pChunkSize, TileType pType)
     {
-        actors = new ActorStatsLibrary<ActorStats>();
+        actors = new ActorStatsLibrary();
         actors.init();
         MapChunk[,] chunks = new MapChunk[pChunksX, pChunksY];
         foreach ((int x, int y) in cells(pChunksX, pChunksY))

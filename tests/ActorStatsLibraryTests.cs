@@ -4,7 +4,7 @@ using Xunit;
 
 public class ActorStatsLibraryTests
 {
-    private readonly ActorStatsLibrary<ActorStats> library = new ActorStatsLibrary<ActorStats>();
+    private readonly ActorStatsLibrary library = new ActorStatsLibrary();
 
     public ActorStatsLibraryTests()
     {
