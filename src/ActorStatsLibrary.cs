@@ -265,7 +265,7 @@ public class ActorStatsLibrary : AssetLibrary<ActorStats>
         };
         add(stats);
         this.addFlag("ant");
-        t.animation_walk = ("walk_0");
+        t.animation_walk = "walk_0";
         t.texture_path = "t_tentacle";
         // Health is only 1, but the "immortal" trait is added below.
         t.baseStats.health = 1;
@@ -509,12 +509,12 @@ public class ActorStatsLibrary : AssetLibrary<ActorStats>
             prefab = "p_unit"
         };
         add(stats);
-        t.defaultWeapon = ("base");
-        t.job = ("random_move");
+        t.defaultWeapon = "base";
+        t.job = "random_move";
         // The walk sequence has five steps and repeats walk_2 twice in a row. It returns through
         // walk_1 instead of jumping from walk_2 back to walk_0.
-        t.animation_walk = ("walk_0,walk_1,walk_2,walk_2,walk_1");
-        t.animation_swim = ("swim_0,swim_1,swim_1,swim_2");
+        t.animation_walk = "walk_0,walk_1,walk_2,walk_2,walk_1";
+        t.animation_swim = "swim_0,swim_1,swim_1,swim_2";
         t.animation_walk_speed = 0.03f;
         t.animation_swim_speed = 0.12f;
 
@@ -551,8 +551,8 @@ public class ActorStatsLibrary : AssetLibrary<ActorStats>
             prefab = "p_unit"
         };
         add(stats);
-        t.animation_walk = ("walk_0,walk_1,walk_2,walk_2,walk_1");
-        t.animation_swim = ("swim_0,swim_1,swim_1,swim_2");
+        t.animation_walk = "walk_0,walk_1,walk_2,walk_2,walk_1";
+        t.animation_swim = "swim_0,swim_1,swim_1,swim_2";
         t.animation_walk_speed = 0.03f;
         t.animation_swim_speed = 0.12f;
         t.baseStats.damage = 1;
@@ -585,7 +585,7 @@ public class ActorStatsLibrary : AssetLibrary<ActorStats>
 
         clone("sheep", "_herbivore");
         t.baseStats.speed = 60;
-        t.race = ("sheep");
+        t.race = "sheep";
         t.diet_grass = true;
         t.source_meat = true;
         t.actorSize = ActorSize.Normal;
@@ -599,12 +599,12 @@ public class ActorStatsLibrary : AssetLibrary<ActorStats>
 
         clone("fairy", "_peacefulAnimal");
         t.procreate = false;
-        t.animation_walk = ("walk_0,walk_1,walk_2,walk_3");
+        t.animation_walk = "walk_0,walk_1,walk_2,walk_3";
         t.baseStats.health = 10;
         t.animationAlwaysLooped = true;
         t.baseStats.speed = 35;
         t.needFood = false;
-        t.race = ("fairy");
+        t.race = "fairy";
         t.hovering = true;
         t.source_meat = false;
         t.source_meat_insect = false;
@@ -646,8 +646,8 @@ public class ActorStatsLibrary : AssetLibrary<ActorStats>
             prefab = "p_unit"
         };
         add(stats);
-        t.animation_walk = ("walk_0,walk_1,walk_2,walk_2,walk_1");
-        t.animation_swim = ("swim_0,swim_1,swim_1,swim_2");
+        t.animation_walk = "walk_0,walk_1,walk_2,walk_2,walk_1";
+        t.animation_swim = "swim_0,swim_1,swim_1,swim_2";
         t.animation_walk_speed = 0.03f;
         t.animation_swim_speed = 0.12f;
         t.baseStats.speed = 3;
@@ -669,12 +669,12 @@ public class ActorStatsLibrary : AssetLibrary<ActorStats>
         t.dieInWater = false;
 
         clone("bee", "_flying_insect");
-        t.animation_walk = ("walk_0,walk_1");
+        t.animation_walk = "walk_0,walk_1";
         t.baseStats.health = 10;
         t.baseStats.speed = 15;
         t.hovering_max = 1f;
         t.flipAnimation = true;
-        t.icon = ("iconBee");
+        t.icon = "iconBee";
         t.color = Toolbox.makeColor("#23F3FF");
         t.baseStats.damage = 5;
         // The bee turns off all three meat diets, and needFood is false below.
@@ -690,7 +690,7 @@ public class ActorStatsLibrary : AssetLibrary<ActorStats>
         t.texture_path = "t_fly";
 
         clone("butterfly", "_flying_insect");
-        t.icon = ("iconButterfly");
+        t.icon = "iconButterfly";
         t.baseStats.health = 10;
         t.baseStats.speed = 15;
         t.texture_path = "t_butterfly";
@@ -727,7 +727,7 @@ public class ActorStatsLibrary : AssetLibrary<ActorStats>
             prefab = "p_unit"
         };
         add(stats);
-        t.animation_walk = ("walk_0");
+        t.animation_walk = "walk_0";
         this.addFlag("egg");
         t.setBaseStats(1, 0, 0, 0, 0, 0, 0);
         t.inspect_stats = false;
