@@ -20,10 +20,9 @@ public class ActorStatsLibrary : AssetLibrary<ActorStats>
     {
         Debug.Log("INIIT");
         base.init();
-        ActorStats stats;
-        // Assigning t together with stats makes this new entry the current one. The t edits and
+        // Assigning t makes this new entry the current one. The t edits and
         // the addTrait and addFlag calls below act on it until the next clone or new entry.
-        stats = this.t = new ActorStats
+        this.t = new ActorStats
         {
             id = "_unit",
             canBeKilledByStuff = true,
@@ -52,7 +51,7 @@ public class ActorStatsLibrary : AssetLibrary<ActorStats>
             body_separate_part_head = true,
             body_separate_part_hands = true
         };
-        add(stats);
+        add(t);
         t.animation_walk = "walk_0,walk_1,walk_2,walk_3";
         t.animation_swim = "swim_0,swim_1,swim_2,swim_3";
         t.animation_walk_speed = 0.1f;
@@ -152,7 +151,7 @@ public class ActorStatsLibrary : AssetLibrary<ActorStats>
         t.growIntoID = "unit_dwarf";
         this.addTrait("peaceful");
 
-        stats = this.t = new ActorStats
+        this.t = new ActorStats
         {
             id = "antBlack",
             race = "special",
@@ -172,7 +171,7 @@ public class ActorStatsLibrary : AssetLibrary<ActorStats>
 
             color = Toolbox.makeColor("#000000")
         };
-        add(stats);
+        add(t);
         this.addFlag("ant");
         t.texture_path = "t_antBlack";
 
@@ -212,7 +211,7 @@ public class ActorStatsLibrary : AssetLibrary<ActorStats>
         t.texture_path = "t_worm";
         this.addTrait("fire_proof");
 
-        stats = this.t = new ActorStats
+        this.t = new ActorStats
         {
             id = "printer",
             race = "nature",
@@ -230,7 +229,7 @@ public class ActorStatsLibrary : AssetLibrary<ActorStats>
             skipSave = true,
             prefab = "p_unit"
         };
-        add(stats);
+        add(t);
         // The printer carries the same "ant" flag as the ants above, even though its race is
         // "nature".
         this.addFlag("ant");
@@ -243,7 +242,7 @@ public class ActorStatsLibrary : AssetLibrary<ActorStats>
         t.animation_walk_speed = 0.03f;
         t.animation_swim_speed = 0.12f;
 
-        stats = this.t = new ActorStats
+        this.t = new ActorStats
         {
             id = "tentacle",
             race = "special",
@@ -263,7 +262,7 @@ public class ActorStatsLibrary : AssetLibrary<ActorStats>
             shadow = false,
             prefab = "p_unit"
         };
-        add(stats);
+        add(t);
         this.addFlag("ant");
         t.animation_walk = "walk_0";
         t.texture_path = "t_tentacle";
@@ -276,7 +275,7 @@ public class ActorStatsLibrary : AssetLibrary<ActorStats>
         this.addTrait("immortal");
         this.addTrait("strong_minded");
 
-        stats = this.t = new ActorStats
+        this.t = new ActorStats
         {
             id = "dragon",
             race = "dragon",
@@ -303,7 +302,7 @@ public class ActorStatsLibrary : AssetLibrary<ActorStats>
             prefab = "p_dragon",
             needFood = false
         };
-        add(stats);
+        add(t);
         t.baseStats.scale = 0.3f;
         t.baseStats.size = 2;
         t.baseStats.health = 1000;
@@ -329,7 +328,7 @@ public class ActorStatsLibrary : AssetLibrary<ActorStats>
         this.addTrait("acid_blood");
         this.addTrait("acid_proof");
 
-        stats = this.t = new ActorStats
+        this.t = new ActorStats
         {
             id = "UFO",
             kingdom = "aliens",
@@ -352,7 +351,7 @@ public class ActorStatsLibrary : AssetLibrary<ActorStats>
             dieByLightning = true,
             prefab = "p_ufo"
         };
-        add(stats);
+        add(t);
         t.baseStats.scale = 0.3f;
         t.baseStats.health = 500;
         t.baseStats.speed = 200;
@@ -362,7 +361,7 @@ public class ActorStatsLibrary : AssetLibrary<ActorStats>
         this.addTrait("immortal");
         this.addTrait("strong_minded");
 
-        stats = this.t = new ActorStats
+        this.t = new ActorStats
         {
             id = "boulder",
             race = "nature",
@@ -380,10 +379,10 @@ public class ActorStatsLibrary : AssetLibrary<ActorStats>
             skipSave = true,
             prefab = "p_boulder"
         };
-        add(stats);
+        add(t);
         t.baseStats.scale = 0.3f;
 
-        stats = this.t = new ActorStats
+        this.t = new ActorStats
         {
             id = "tornado",
             race = "nature",
@@ -402,14 +401,14 @@ public class ActorStatsLibrary : AssetLibrary<ActorStats>
             skipSave = true,
             prefab = "p_tornado"
         };
-        add(stats);
+        add(t);
         t.baseStats.scale = 1;
         t.baseStats.speed = 50;
         t.baseStats.attackSpeed = 100;
         t.baseStats.damage = 7;
         this.addTrait("strong_minded");
 
-        stats = this.t = new ActorStats
+        this.t = new ActorStats
         {
             id = "crabzilla",
             race = "crab",
@@ -428,7 +427,7 @@ public class ActorStatsLibrary : AssetLibrary<ActorStats>
             skipSave = true,
             prefab = "p_crabzilla"
         };
-        add(stats);
+        add(t);
         t.baseStats.scale = 0.25f;
         t.actorSize = ActorSize.Huge;
         t.baseStats.health = 5000;
@@ -441,7 +440,7 @@ public class ActorStatsLibrary : AssetLibrary<ActorStats>
         t.hit_fx_alternative_offset = false;
         this.addTrait("strong_minded");
 
-        stats = this.t = new ActorStats
+        this.t = new ActorStats
         {
             id = "godFinger",
             actorSize = ActorSize.Huge,
@@ -460,7 +459,7 @@ public class ActorStatsLibrary : AssetLibrary<ActorStats>
             deathAnimationAngle = true,
             prefab = "p_godFinger"
         };
-        add(stats);
+        add(t);
         t.baseStats.scale = 0.3f;
         t.baseStats.health = 30;
         t.baseStats.damage = 10;
@@ -469,7 +468,7 @@ public class ActorStatsLibrary : AssetLibrary<ActorStats>
         this.addTrait("strong_minded");
         this.addTrait("fire_proof");
 
-        stats = this.t = new ActorStats
+        this.t = new ActorStats
         {
             id = "santa",
             race = "special",
@@ -485,14 +484,14 @@ public class ActorStatsLibrary : AssetLibrary<ActorStats>
             skipSave = true,
             prefab = "p_santa"
         };
-        add(stats);
+        add(t);
         t.baseStats.health = 50;
         t.baseStats.damage = 10;
         t.baseStats.speed = 60;
         t.baseStats.size = 2;
         this.addTrait("strong_minded");
 
-        stats = this.t = new ActorStats
+        this.t = new ActorStats
         {
             id = "_mob",
             canBeKilledByStuff = true,
@@ -508,7 +507,7 @@ public class ActorStatsLibrary : AssetLibrary<ActorStats>
             deathAnimationAngle = true,
             prefab = "p_unit"
         };
-        add(stats);
+        add(t);
         t.defaultWeapon = "base";
         t.job = "random_move";
         // The walk sequence has five steps and repeats walk_2 twice in a row. It returns through
@@ -530,7 +529,7 @@ public class ActorStatsLibrary : AssetLibrary<ActorStats>
         // _peacefulAnimal is built from scratch rather than cloned from _animal. So it sets the
         // "neutral_animals" kingdom and the "peaceful" trait, and it leaves out the jaws weapon
         // and source_meat that _animal sets.
-        stats = this.t = new ActorStats
+        this.t = new ActorStats
         {
             id = "_peacefulAnimal",
             kingdom = "neutral_animals",
@@ -550,7 +549,7 @@ public class ActorStatsLibrary : AssetLibrary<ActorStats>
             deathAnimationAngle = true,
             prefab = "p_unit"
         };
-        add(stats);
+        add(t);
         t.animation_walk = "walk_0,walk_1,walk_2,walk_2,walk_1";
         t.animation_swim = "swim_0,swim_1,swim_1,swim_2";
         t.animation_walk_speed = 0.03f;
@@ -621,7 +620,7 @@ public class ActorStatsLibrary : AssetLibrary<ActorStats>
         this.addTrait("immortal");
         this.addTrait("energized");
 
-        stats = this.t = new ActorStats
+        this.t = new ActorStats
         {
             id = "_insect",
             race = "insect",
@@ -645,7 +644,7 @@ public class ActorStatsLibrary : AssetLibrary<ActorStats>
             deathAnimationAngle = true,
             prefab = "p_unit"
         };
-        add(stats);
+        add(t);
         t.animation_walk = "walk_0,walk_1,walk_2,walk_2,walk_1";
         t.animation_swim = "swim_0,swim_1,swim_1,swim_2";
         t.animation_walk_speed = 0.03f;
@@ -708,7 +707,7 @@ public class ActorStatsLibrary : AssetLibrary<ActorStats>
         t.texture_path = "t_beetle";
         t.shadow = false;
 
-        stats = this.t = new ActorStats
+        this.t = new ActorStats
         {
             id = "_egg",
             kingdom = "neutral_animals",
@@ -726,7 +725,7 @@ public class ActorStatsLibrary : AssetLibrary<ActorStats>
             deathAnimationAngle = true,
             prefab = "p_unit"
         };
-        add(stats);
+        add(t);
         t.animation_walk = "walk_0";
         this.addFlag("egg");
         t.setBaseStats(1, 0, 0, 0, 0, 0, 0);
@@ -1154,7 +1153,7 @@ public class ActorStatsLibrary : AssetLibrary<ActorStats>
         this.addTrait("immortal");
 
         // Boats hide stats, children, experience and kills from inspection but keep the home view.
-        stats = this.t = new ActorStats
+        this.t = new ActorStats
         {
             id = "_boat",
             race = "boat",
@@ -1181,7 +1180,7 @@ public class ActorStatsLibrary : AssetLibrary<ActorStats>
             immune_to_injures = true,
             prefab = "p_boat"
         };
-        add(stats);
+        add(t);
         t.inspectAvatarScale = 1f;
         t.color = Toolbox.makeColor("#000000");
         t.baseStats.scale = 0.25f;
